@@ -1,0 +1,3 @@
+#:project src/Tray_Mac.csproj
+using Tray_Mac;
+Console.WriteLine($"{default(MessageMode)} {typeof(MessageMode).Assembly.GetName().Version}");
